@@ -7,12 +7,12 @@ public class JSUseExample : MonoBehaviour
 
     void OnGUI()
     {
-        float _height = 70;
-        float _width = 200;
+        float height = 70;
+        float width = 200;
 
         // SendMessage calls a method with exactly this name on this object's components, and logs
         // an error if none has one.
-        if (GUI.Button(new Rect(10, 70, _width, _height), "Connect"))
+        if (GUI.Button(new Rect(10, 70, width, height), "Connect"))
             gameObject.SendMessage("ConnectToPlaySertivce");
     }
 
